@@ -98,7 +98,7 @@ public class MainActivity : CancellableActivityBase
                 // The number parses without a guard because the Add button stays disabled until
                 // the field holds exactly 8 digits. A null result covers both a failed request and
                 // rejected credentials, so the message asks the user to check both.
-                var newChannelInfo = await RunWithProgressDialog(CheckPlayServices().GetChannelAsync(int.Parse(numberField.Text), passwordField.Text, ((CancellableActivityBase)this).OpenMainActivity().Token), "Wczytywanie...");
+                var newChannelInfo = await RunWithProgressDialog(GetApiClient().GetChannelAsync(int.Parse(numberField.Text), passwordField.Text, ((CancellableActivityBase)this).GetCancellationSource().Token), "Wczytywanie...");
                 if (newChannelInfo == null)
                 {
                     Toast.MakeText(this, "Sprawdź połączenie i wprowadzone dane", ToastLength.Short).Show();

@@ -2,7 +2,7 @@
 
 public partial class Resource {
 	
-	public class Animation {
+	public partial class Animation {
 		
 		static Animation() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -640,6 +640,24 @@ public partial class Resource {
 		public const int Item609 = 2131034719;
 		public const int Item610 = 2131034720;
 		public const int Item611 = 2131034721;
+		public const int card = 2131034722;
+		public const int cardContents = 2131034723;
+		public const int channel_title = 2131034724;
+		public const int channel_number = 2131034725;
+		public const int channelRemoveButtonImage = 2131034726;
+		public const int channelRemoveButtonText = 2131034727;
+		public const int channelConfigureButtonImage = 2131034728;
+		public const int channelConfigureButtonText = 2131034729;
+		public const int Main_SwipeRefreshLayout = 2131034730;
+		public const int Main_RecyclerView = 2131034731;
+		public const int Main_EmptyImageView = 2131034732;
+		public const int Main_EmptyMessageView = 2131034733;
+		public const int Main_EmptyDetailsView = 2131034734;
+		public const int Main_AddChannelFab = 2131034735;
+		public const int AddChannelDialog_NumberLayout = 2131034736;
+		public const int AddChannelDialog_NumberField = 2131034737;
+		public const int AddChannelDialog_PasswordLayout = 2131034738;
+		public const int AddChannelDialog_PasswordField = 2131034739;
 		
 		static Id() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -221,5 +221,23 @@ public partial class Resource {
         private DrawableIds() {
         }
     }
+    
+    public class Drawable {
+        
+        // aapt resource value: 0x7f020020
+        public const int ic_stat_ic_notification = 2130837536;
+    }
+    
+    public class Layout {
+        
+        // aapt resource value: 0x7f060000
+        public const int MainLayout = 2131099648;
+        
+        // aapt resource value: 0x7f060001
+        public const int channel_row = 2131099649;
+        
+        // aapt resource value: 0x7f060002
+        public const int AddChannelDialog = 2131099650;
+    }
 }
 #pragma warning restore 1591
