@@ -35,3 +35,25 @@ static class App
         return (StringWriter)Device.Out;
     }
 }
+
+/// <summary>The server stand-in on loopback, with its sample channels file.</summary>
+static class Server
+{
+    private static readonly Lazy<string> address = new Lazy<string>(() =>
+    {
+        var prefix = $"http://127.0.0.1:{FreePort()}/pridetro/";
+        ChannelServer.Start(Path.Combine(AppContext.BaseDirectory, "server-channels.json"), prefix);
+        return prefix;
+    });
+
+    public static string Address => address.Value;
+
+    public static int FreePort()
+    {
+        var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+}
