@@ -63,10 +63,13 @@ namespace Android.Content
 
         private readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 
+        private readonly string action;
+        private readonly Android.Net.Uri data;
+
         public Intent(string action, Android.Net.Uri uri = null)
         {
-            Action = action;
-            Data = uri;
+            this.action = action;
+            data = uri;
         }
 
         public Intent(Context packageContext, Type type)
@@ -74,8 +77,6 @@ namespace Android.Content
             Component = type;
         }
 
-        public string Action { get; }
-        public Android.Net.Uri Data { get; }
         internal Type Component { get; }
 
         public Intent PutExtra(string name, string value)
@@ -99,7 +100,7 @@ namespace Android.Content
 
         public override string ToString()
         {
-            var parts = new[] { Action ?? Component?.Name, Data?.ToString() }.Concat(extras.Select(e => $"{e.Key}={(e.Value is string[] values ? string.Join(",", values) : e.Value)}"));
+            var parts = new[] { action ?? Component?.Name, data?.ToString() }.Concat(extras.Select(e => $"{e.Key}={(e.Value is string[] values ? string.Join(",", values) : e.Value)}"));
             return string.Join(" ", parts.Where(p => p != null));
         }
     }

@@ -48,13 +48,13 @@ namespace Android.Stub
             AndroidEnvironment.Clear();
         }
 
-        public static void Print(string line) => Out.WriteLine(line);
+        internal static void Print(string line) => Out.WriteLine(line);
 
         /// <summary>Queues work on the main thread; any thread may call it.</summary>
         public static void Post(Action action) => mainThread.Post(_ => action(), null);
 
         /// <summary>Runs an input on the main thread, then the main thread until it is idle.</summary>
-        public static void Run(Action input)
+        private static void Run(Action input)
         {
             Post(input);
             mainThread.RunUntilIdle();

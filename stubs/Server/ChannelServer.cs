@@ -1,6 +1,6 @@
 // Stand-in of the app's server, for running and testing the app here: answers
-// getChannel?number=N&password=P from a channels file (number, password, displayName, fcmTopic,
-// createdAt), read again on every request.
+// getChannel?number=N&password=P from a channels file (its "channels": number, password,
+// displayName, fcmTopic, createdAt), read again on every request.
 using System;
 using System.IO;
 using System.Linq;
@@ -49,7 +49,7 @@ public static class ChannelServer
     {
         var request = context.Request;
         var channel = request.Url.AbsolutePath.EndsWith("/getChannel")
-            ? JsonNode.Parse(File.ReadAllText(channelsFile)).AsArray().FirstOrDefault(c => c["number"].ToString() == request.QueryString["number"])
+            ? JsonNode.Parse(File.ReadAllText(channelsFile))["channels"].AsArray().FirstOrDefault(c => c["number"].ToString() == request.QueryString["number"])
             : null;
         var response = context.Response;
         if (channel == null)
