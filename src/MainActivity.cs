@@ -37,10 +37,9 @@ public class MainActivity : CancellableActivityBase
     {
         base.OnCreate(savedInstanceState);
 
-        var googlePlayServicesUnavailableInfo = "";
         // Without Play Services no pushes can arrive, so the activity closes before any layout or
         // adapter is built.
-        if (!FcmMessagingService.CheckPlayServicesAvailable(this, out googlePlayServicesUnavailableInfo))
+        if (!FcmMessagingService.CheckPlayServicesAvailable(this, out string googlePlayServicesUnavailableInfo))
         {
             Toast.MakeText(this, "PrideTro wykorzystuje technologię Google FCM w celu dostarczania powiadomień. Nie jest ona aktualnie dostępna na Twoim urządzeniu.\n\nWięcej informacji:\n" + googlePlayServicesUnavailableInfo, ToastLength.Long).Show();
             Finish();
@@ -64,14 +63,14 @@ public class MainActivity : CancellableActivityBase
 
         // The adapter pulls the list through GetChannels on each refresh, so it always reflects
         // the store rather than a copy.
-        _recyclerViewAdapter = new ChannelAdapter(this, GetChannels, OnChannelRemoved, OnChannelToggled);
+        _recyclerViewAdapter = new ChannelAdapter(this, GetChannels, OnChannelRemoved, OnChannelConfigureClicked);
         _recyclerView.SetLayoutManager(new LinearLayoutManager(this));
         _recyclerView.SetAdapter(_recyclerViewAdapter);
 
-        OpenMainActivity();
+        RefreshChannelList();
     }
 
-    public void OpenMainActivity()
+    public void RefreshChannelList()
     {
         _recyclerViewAdapter.NotifyDataSetChanged();
         // The three empty-state views share one visibility, shown only when no channels are
@@ -88,7 +87,7 @@ public class MainActivity : CancellableActivityBase
         var passwordLayout = view.FindViewById<TextInputLayout>(Resource.Id.AddChannelDialog_PasswordLayout);
         var passwordField = view.FindViewById<TextInputEditText>(Resource.Id.AddChannelDialog_PasswordField);
 
-        var builder = new AndroidX.AppCompat.App.AlertDialog.Builder(this)
+        var dialog = new AndroidX.AppCompat.App.AlertDialog.Builder(this)
             .SetView(view)
             .SetPositiveButton("Dodaj", async (s, e) =>
             {
@@ -98,7 +97,7 @@ public class MainActivity : CancellableActivityBase
                 // The number parses without a guard because the Add button stays disabled until
                 // the field holds exactly 8 digits. A null result covers both a failed request and
                 // rejected credentials, so the message asks the user to check both.
-                var newChannelInfo = await RunWithProgressDialog(GetApiClient().GetChannelAsync(int.Parse(numberField.Text), passwordField.Text, ((CancellableActivityBase)this).GetCancellationSource().Token), "Wczytywanie...");
+                var newChannelInfo = await RunWithProgressDialog(GetApiClient().GetChannelAsync(int.Parse(numberField.Text), passwordField.Text, GetCancellationSource().Token), "Wczytywanie...");
                 if (newChannelInfo == null)
                 {
                     Toast.MakeText(this, "Sprawdź połączenie i wprowadzone dane", ToastLength.Short).Show();
@@ -118,10 +117,10 @@ public class MainActivity : CancellableActivityBase
                 FirebaseMessaging.Instance.SubscribeToTopic(newChannelInfo.FCMTopic);
                 GetChannelStore().GetChannels().Add(newChannelInfo);
                 GetChannelStore().Save();
-                OpenMainActivity();
+                RefreshChannelList();
 
                 // Create Android notification channel
-                if ((int)Build.VERSION.SdkInt >= 26)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
                 {
                     var manager = (NotificationManager)GetSystemService(NotificationService);
                     // The channel number doubles as the system notification channel id. Removal
@@ -136,7 +135,7 @@ public class MainActivity : CancellableActivityBase
 
         // GetButton returns the button only after Show, which is why this lookup comes after the
         // builder chain.
-        var positiveButton = builder.GetButton((int)DialogButtonType.Positive);
+        var positiveButton = dialog.GetButton((int)DialogButtonType.Positive);
         // Start disabled, because TextChanged fires only on edits and empty fields would otherwise
         // be accepted.
         positiveButton.Enabled = false;
@@ -191,20 +190,20 @@ public class MainActivity : CancellableActivityBase
         GetChannelStore().GetChannels().Remove(channel);
         GetChannelStore().Save();
 
-        OpenMainActivity();
+        RefreshChannelList();
 
-        if ((int)Build.VERSION.SdkInt >= 26)
+        if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
         {
             var manager = (NotificationManager)GetSystemService(NotificationService);
             manager.DeleteNotificationChannel(channel.Number.ToString());
         }
     }
 
-    private void OnChannelToggled(Channel channel, int position)
+    private void OnChannelConfigureClicked(Channel channel, int position)
     {
-        // Per-channel notification settings exist only from API 26, so on older devices the toggle
+        // Per-channel notification settings exist only from API 26, so on older devices the button
         // does nothing.
-        if ((int)Build.VERSION.SdkInt >= 26)
+        if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
         {
             OpenNotificationSettings(channel.Number.ToString());
         }
