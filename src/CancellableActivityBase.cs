@@ -115,7 +115,7 @@ public abstract class DialogActivityBase : AppCompatActivity
 {
     protected ChannelStore GetChannelStore()
     {
-        return PrideTroApplication.GetSettings();
+        return PrideTroApplication.GetChannelStore();
     }
 
     protected void OpenMainActivity()

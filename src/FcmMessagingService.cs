@@ -17,7 +17,7 @@ public class FcmMessagingService : FirebaseMessagingService
 
     protected ChannelStore GetChannelStore()
     {
-        return PrideTroApplication.GetSettings();
+        return PrideTroApplication.GetChannelStore();
     }
 
     public override void OnMessageReceived(RemoteMessage msg)
@@ -32,10 +32,9 @@ public class FcmMessagingService : FirebaseMessagingService
             string text = msg.Data["msg"];
             DateTime utc = DateTime.UtcNow;
             // The value is read as DateTime ticks (100 ns units since 0001-01-01), not Unix
-            // milliseconds, despite the variable name. Missing or unparsable values fall back to
-            // the time of receipt.
-            if (msg.Data.TryGetValue("utc", out string seconds) && long.TryParse(seconds, out long milis))
-                utc = new DateTime(milis, DateTimeKind.Utc);
+            // milliseconds. Missing or unparsable values fall back to the time of receipt.
+            if (msg.Data.TryGetValue("utc", out string ticksText) && long.TryParse(ticksText, out long ticks))
+                utc = new DateTime(ticks, DateTimeKind.Utc);
 
             ShowNotification(utc, channel, text);
         }
@@ -65,7 +64,7 @@ public class FcmMessagingService : FirebaseMessagingService
         builder.SetContentIntent(resultPendingIntent);
 
         // Android expects epoch milliseconds; for example 1970-01-01 00:00:01 UTC gives 1000.
-        long unixTimestamp = (long)((DateTime)utc - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
+        long unixTimestamp = (long)(utc - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
         builder.SetWhen(unixTimestamp);
 
         // A fresh tag for each message means notifications never replace each other.

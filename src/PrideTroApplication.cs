@@ -33,15 +33,15 @@ public class PrideTroApplication : Application
     }
     #endregion
 
-    public PrideTroApplication(IntPtr h, JniHandleOwnership jniHandleOwnership) : base(h, jniHandleOwnership) {
+    public PrideTroApplication(IntPtr handle, JniHandleOwnership jniHandleOwnership) : base(handle, jniHandleOwnership) {
     }
 
-    public static ChannelStore GetSettings()
+    public static ChannelStore GetChannelStore()
     {
         return channelStore;
     }
 
-    public static void SetSettings(ChannelStore value)
+    public static void SetChannelStore(ChannelStore value)
     {
         channelStore = value;
     }
@@ -52,10 +52,10 @@ public class PrideTroApplication : Application
 
         Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += AndroidEnvironment_UnhandledExceptionRaiser;
 
-        // The store is built from the preferences before Load, so GetSettings returns null until
-        // OnCreate reaches this point.
-        SetSettings(new ChannelStore(GetPreferences()));
-        GetSettings().Load();
+        // The store is built from the preferences before Load, so GetChannelStore returns null
+        // until OnCreate reaches this point.
+        SetChannelStore(new ChannelStore(GetPreferences()));
+        GetChannelStore().Load();
     }
 
 
@@ -96,9 +96,9 @@ public class PrideTroApplication : Application
             File.WriteAllText(Path.Combine(GetExceptionsPath(), DateTime.UtcNow.Ticks.ToString()), text);
 
         }
-        catch (Exception lol)
+        catch (Exception loggingError)
         {
-            Console.WriteLine("PrideTro : Cannot log exception because of: " + lol.ToString());
+            Console.WriteLine("PrideTro : Cannot log exception because of: " + loggingError.ToString());
         }
     }
 

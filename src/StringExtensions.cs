@@ -16,9 +16,8 @@ public static class StringExtensions
     /// </summary>
     public static string NullIfBlank(this string input)
     {
-        var s = input;
-        if (string.IsNullOrWhiteSpace(s)) return null;
+        if (string.IsNullOrWhiteSpace(input)) return null;
 
-        return s;
+        return input;
     }
 }

@@ -80,7 +80,7 @@ public class AddChannelTests
 
         Assert.Contains("toast: Ten kanał został już dodany", output.ToString());
         Assert.Empty(Device.Topics);
-        Assert.Single(PrideTroApplication.GetSettings().GetChannels());
+        Assert.Single(PrideTroApplication.GetChannelStore().GetChannels());
     }
 
     [Fact]
@@ -118,7 +118,7 @@ public class AddChannelTests
 
         Assert.Contains("dialog \"Wczytywanie...\"\n  ProgressBar\n  Button \"Anuluj\"", screenDuringRequest);
         Assert.Contains("toast: Sprawdź połączenie i wprowadzone dane", output.ToString());
-        Assert.Empty(PrideTroApplication.GetSettings().GetChannels());
+        Assert.Empty(PrideTroApplication.GetChannelStore().GetChannels());
         Assert.DoesNotContain("dialog", Device.Screen());
     }
 
